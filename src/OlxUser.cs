@@ -1,0 +1,27 @@
+/*
+ * Holds a single OlxUserData value under a lowercase property named data, with a plain get/set and
+ * no logic of its own.
+ */
+using Newtonsoft.Json;
+using System.Diagnostics;
+
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private OlxUserData nl;
+
+        public OlxUserData data
+        {
+            get
+            {
+                return nl;
+            }
+            set
+            {
+                nl = value;
+            }
+        }
+    }
+}
