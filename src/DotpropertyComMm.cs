@@ -4,10 +4,8 @@
  * reached from a single OlxUserData. Every property is a plain get/set over a private field, with
  * no validation, conversion or change notification, so whatever is assigned comes back unchanged.
  * No constructor sets anything: strings, the images array, locations and the address start as
- * null, numbers as zero and flags as false until a caller or a deserializer fills them. The
- * directive here turns off compiler warnings for the rest of the file.
+ * null, numbers as zero and flags as false until a caller or a deserializer fills them.
  */
-#pragma warning disable
 using System.Diagnostics;
 namespace Obsalin
 {
@@ -18,7 +16,6 @@ namespace Obsalin
     /// </summary>
     public class OlxUserData
     {
-        #region imu members
         /// <summary>
         /// DebuggerBrowsableState.Never hides each backing field from debugger variable windows, so
         /// each value shows once, under its property.
@@ -287,7 +284,6 @@ namespace Obsalin
                 this._verificationStatus = value;
             }
         }
-        #endregion
     }
 }
 namespace Obsalin
@@ -298,7 +294,6 @@ namespace Obsalin
     /// </summary>
     public class OlxUserImages
     {
-        #region imu members
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _externalId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -366,7 +361,6 @@ namespace Obsalin
                 this._url = value;
             }
         }
-        #endregion
     }
 }
 namespace Obsalin
@@ -377,7 +371,6 @@ namespace Obsalin
     /// </summary>
     public class OlxShowroomAddress
     {
-        #region imu members
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _pincode;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -516,6 +509,5 @@ namespace Obsalin
                 this._longitude = value;
             }
         }
-        #endregion
     }
 }
