@@ -16,59 +16,59 @@ namespace Obsalin
     public class AppSession
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mp;
+        private string _code;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mq;
+        private string _name;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mr;
+        private string _lastProcess;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ms;
+        private string _searchKeyword;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mt;
+        private string _category;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mu;
+        private int _targetLimit;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool mv;
+        private bool _isDebug;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool mw;
+        private bool _isLoadImage;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mx;
+        private int _page;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int my;
+        private int _scrollKe;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool mz;
+        private bool _isProcessing;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool na;
+        private bool _isStopScroll;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private AppSettings nb;
+        private AppSettings _cfg;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<LeadTarget> nc;
+        private List<LeadTarget> _targets;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<Lead> nd;
+        private List<Lead> _results;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<Log> ne;
+        private List<Log> _logs;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<string> nf;
+        private List<string> _listIds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<string> ng;
+        private List<string> _listIdsStr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int nh;
+        private int _jmlInsert;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ni;
+        private int _jmlUpdate;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int nj;
+        private int _jmlIgnored;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime nk;
+        private DateTime _lastUpdate;
 
         public string Code
         {
             get
             {
-                return this.mp;
+                return this._code;
             }
             set
             {
-                this.mp = value;
+                this._code = value;
             }
         }
 
@@ -76,11 +76,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mq;
+                return this._name;
             }
             set
             {
-                this.mq = value;
+                this._name = value;
             }
         }
 
@@ -88,11 +88,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mr;
+                return this._lastProcess;
             }
             set
             {
-                this.mr = value;
+                this._lastProcess = value;
             }
         }
 
@@ -100,11 +100,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ms;
+                return this._searchKeyword;
             }
             set
             {
-                this.ms = value;
+                this._searchKeyword = value;
             }
         }
 
@@ -112,11 +112,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mt;
+                return this._category;
             }
             set
             {
-                this.mt = value;
+                this._category = value;
             }
         }
 
@@ -128,11 +128,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mu;
+                return this._targetLimit;
             }
             set
             {
-                this.mu = value;
+                this._targetLimit = value;
             }
         }
 
@@ -140,11 +140,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mv;
+                return this._isDebug;
             }
             set
             {
-                this.mv = value;
+                this._isDebug = value;
             }
         }
 
@@ -152,11 +152,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mw;
+                return this._isLoadImage;
             }
             set
             {
-                this.mw = value;
+                this._isLoadImage = value;
             }
         }
 
@@ -168,11 +168,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mx;
+                return this._page;
             }
             set
             {
-                this.mx = value;
+                this._page = value;
             }
         }
 
@@ -180,11 +180,11 @@ namespace Obsalin
         {
             get
             {
-                return this.my;
+                return this._scrollKe;
             }
             set
             {
-                this.my = value;
+                this._scrollKe = value;
             }
         }
 
@@ -196,11 +196,11 @@ namespace Obsalin
         {
             get
             {
-                return this.mz;
+                return this._isProcessing;
             }
             set
             {
-                this.mz = value;
+                this._isProcessing = value;
             }
         }
 
@@ -208,11 +208,11 @@ namespace Obsalin
         {
             get
             {
-                return this.na;
+                return this._isStopScroll;
             }
             set
             {
-                this.na = value;
+                this._isStopScroll = value;
             }
         }
 
@@ -220,11 +220,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nb;
+                return this._cfg;
             }
             set
             {
-                this.nb = value;
+                this._cfg = value;
             }
         }
 
@@ -236,11 +236,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nc;
+                return this._targets;
             }
             set
             {
-                this.nc = value;
+                this._targets = value;
             }
         }
 
@@ -248,11 +248,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nd;
+                return this._results;
             }
             set
             {
-                this.nd = value;
+                this._results = value;
             }
         }
 
@@ -260,11 +260,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ne;
+                return this._logs;
             }
             set
             {
-                this.ne = value;
+                this._logs = value;
             }
         }
 
@@ -276,11 +276,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nf;
+                return this._listIds;
             }
             set
             {
-                this.nf = value;
+                this._listIds = value;
             }
         }
 
@@ -288,11 +288,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ng;
+                return this._listIdsStr;
             }
             set
             {
-                this.ng = value;
+                this._listIdsStr = value;
             }
         }
 
@@ -304,11 +304,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nh;
+                return this._jmlInsert;
             }
             set
             {
-                this.nh = value;
+                this._jmlInsert = value;
             }
         }
 
@@ -316,11 +316,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ni;
+                return this._jmlUpdate;
             }
             set
             {
-                this.ni = value;
+                this._jmlUpdate = value;
             }
         }
 
@@ -328,11 +328,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nj;
+                return this._jmlIgnored;
             }
             set
             {
-                this.nj = value;
+                this._jmlIgnored = value;
             }
         }
 
@@ -340,11 +340,11 @@ namespace Obsalin
         {
             get
             {
-                return this.nk;
+                return this._lastUpdate;
             }
             set
             {
-                this.nk = value;
+                this._lastUpdate = value;
             }
         }
 

@@ -10,17 +10,17 @@ namespace Obsalin
     public class OlxUser
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxUserData nl;
+        private OlxUserData _data;
 
         public OlxUserData data
         {
             get
             {
-                return nl;
+                return _data;
             }
             set
             {
-                nl = value;
+                _data = value;
             }
         }
     }
